@@ -7,8 +7,12 @@ public class AvatarManager : MonoBehaviour
 
     void Start()
     {
-        // The handler is never removed.
         PlayFabManager.OnFriendsOnMapLoaded += CheckFriendsList;
+    }
+
+    void OnDestroy()
+    {
+        PlayFabManager.OnFriendsOnMapLoaded -= CheckFriendsList;
     }
 
     void CheckFriendsList()

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class FriendAvatar : MonoBehaviour
+{
+    public FriendData FriendData { get; set; }
+}

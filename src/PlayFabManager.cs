@@ -1,0 +1,4 @@
+public class PlayFabManager
+{
+    public static System.Action OnFriendsOnMapLoaded;
+}

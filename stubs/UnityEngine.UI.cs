@@ -1,0 +1,7 @@
+// A stand-in for Unity's UI Image.
+namespace UnityEngine.UI;
+
+public class Image : MonoBehaviour
+{
+    public Sprite sprite;
+}
